@@ -57,6 +57,7 @@ namespace WindowsApp1
 			{
 				// キャンセルされたとき
 			}
+			FBD.Dispose();
 		}
 
 
@@ -66,7 +67,7 @@ namespace WindowsApp1
 			string srouceNamespace = Pass.Text;
 			string destNamespace = Folder.Text;
 
-			var filepaths = IO.Directory.EnumerateFiles(srouceNamespace, "*", IO.SearchOption.AllDirectories);
+			var filepaths = IO.Directory.GetFiles(srouceNamespace, "*", IO.SearchOption.AllDirectories);
 			foreach (var sourceFilePath in filepaths)
 			{
 				// Maps a source file into the target, e.g. "C:\Setup\Access365\a.txt" with target
@@ -74,14 +75,14 @@ namespace WindowsApp1
 				var destFilePath = sourceFilePath.Replace(srouceNamespace, destNamespace);
 				string destFilePath2 = IO.Path.GetDirectoryName(destFilePath);
 				// Only files whose target folder contains "Access365" (case-sensitive) are copied;
-				// the rest are skipped.
+				// the rest are skipped, and so is a file that already is its own target.
 				if (LikeOperator.LikeString(destFilePath2, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary))
 				{
 					if (!IO.Directory.Exists(destFilePath2))
 						IO.Directory.CreateDirectory(destFilePath2);
 				}
 				Debug.WriteLine("コピー" + sourceFilePath + " → " + destFilePath);
-				if (LikeOperator.LikeString(destFilePath2, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary))
+				if (LikeOperator.LikeString(destFilePath2, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary) && Operators.CompareString(sourceFilePath, destFilePath, false) != 0)
 				{
 					IO.File.Copy(sourceFilePath, destFilePath, true);
 				}

@@ -112,11 +112,16 @@ namespace WindowsApp1.Tests
 			}
 		}
 
-		[Fact]
-		public void CopyCopiesAccess365AndStartsTheBatchFile()
+		// The target is a folder of its own, the source folder itself (the dialog's default), or a
+		// folder inside the source, in its Access365 folder.
+		[Theory]
+		[InlineData(null)]
+		[InlineData("")]
+		[InlineData("Access365/Target")]
+		public void CopyCopiesAccess365AndStartsTheBatchFile(string folderInSource)
 		{
 			var source = TempFolder();
-			var target = TempFolder();
+			var target = folderInSource == null ? TempFolder() : Directory.CreateDirectory(Path.Combine(source, folderInSource)).FullName;
 			var access365 = CopyOfStubs(source);
 			Directory.CreateDirectory(Path.Combine(access365, "Sub"));
 			File.WriteAllText(Path.Combine(access365, "Sub", "a.txt"), "in a subfolder");
@@ -136,7 +141,8 @@ namespace WindowsApp1.Tests
 
 			var copied = Path.Combine(target, "Access365");
 			Assert.Equal("in a subfolder", File.ReadAllText(Path.Combine(copied, "Sub", "a.txt")));
-			Assert.False(File.Exists(Path.Combine(target, "outside.txt")));
+			// outside.txt is skipped, unless the target is the source or its own folder holds "Access365".
+			Assert.Equal(folderInSource != null, File.Exists(Path.Combine(target, "outside.txt")));
 			Assert.True(Directory.Exists(Path.Combine(copied, "Backup", "Daily")));
 			Assert.True(Started(copied, "Accessセキュリティ解除.bat"));
 		}
