@@ -64,25 +64,25 @@ namespace WindowsApp1
 
 		private void Copy_Click(object sender, EventArgs e)
 		{
-			string srouceNamespace = Pass.Text;
-			string destNamespace = Folder.Text;
+			string sourceFolder = Pass.Text;
+			string destFolder = Folder.Text;
 
-			var filepaths = IO.Directory.GetFiles(srouceNamespace, "*", IO.SearchOption.AllDirectories);
+			var filepaths = IO.Directory.GetFiles(sourceFolder, "*", IO.SearchOption.AllDirectories);
 			foreach (var sourceFilePath in filepaths)
 			{
 				// Maps a source file into the target, e.g. "C:\Setup\Access365\a.txt" with target
 				// "D:\Work\" gives "D:\Work\Access365\a.txt".
-				var destFilePath = sourceFilePath.Replace(srouceNamespace, destNamespace);
-				string destFilePath2 = IO.Path.GetDirectoryName(destFilePath);
+				var destFilePath = sourceFilePath.Replace(sourceFolder, destFolder);
+				string destFileFolder = IO.Path.GetDirectoryName(destFilePath);
 				// Only files whose target folder contains "Access365" (case-sensitive) are copied;
 				// the rest are skipped, and so is a file that already is its own target.
-				if (LikeOperator.LikeString(destFilePath2, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary))
+				if (LikeOperator.LikeString(destFileFolder, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary))
 				{
-					if (!IO.Directory.Exists(destFilePath2))
-						IO.Directory.CreateDirectory(destFilePath2);
+					if (!IO.Directory.Exists(destFileFolder))
+						IO.Directory.CreateDirectory(destFileFolder);
 				}
 				Debug.WriteLine("コピー" + sourceFilePath + " → " + destFilePath);
-				if (LikeOperator.LikeString(destFilePath2, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary) && Operators.CompareString(sourceFilePath, destFilePath, false) != 0)
+				if (LikeOperator.LikeString(destFileFolder, @"*Access365*", Microsoft.VisualBasic.CompareMethod.Binary) && Operators.CompareString(sourceFilePath, destFilePath, false) != 0)
 				{
 					IO.File.Copy(sourceFilePath, destFilePath, true);
 				}
