@@ -95,7 +95,7 @@ namespace WindowsApp1
 
 			// Process.Start does not wait, so the Access button appears while the script may still
 			// run.
-			var res = Process.Start(Folder.Text + @"Access365\Accessセキュリティ解除.bat");
+			Process.Start(Folder.Text + @"Access365\Accessセキュリティ解除.bat");
 
 			Copy.Visible = false;
 
@@ -104,7 +104,7 @@ namespace WindowsApp1
 
 		private void Access_Click(object sender, EventArgs e)
 		{
-			var res = Process.Start(Folder.Text + @"Access365\売上仕入.accde");
+			Process.Start(Folder.Text + @"Access365\売上仕入.accde");
 			System.Windows.Forms.Application.Exit();
 		}
 
