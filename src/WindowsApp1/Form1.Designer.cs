@@ -54,7 +54,7 @@ namespace WindowsApp1
             // 
             // Button1
             // 
-            Button1.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+            Button1.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
             Button1.Location = new System.Drawing.Point(12, 217);
             Button1.Name = "Button1";
             Button1.Size = new System.Drawing.Size(127, 37);
@@ -78,7 +78,7 @@ namespace WindowsApp1
             // 
             // Copy
             // 
-            Copy.Font = new System.Drawing.Font("ＭＳ 明朝", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+            Copy.Font = new System.Drawing.Font("ＭＳ 明朝", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
             Copy.ForeColor = System.Drawing.SystemColors.HotTrack;
             Copy.Location = new System.Drawing.Point(145, 217);
             Copy.Name = "Copy";
@@ -117,7 +117,7 @@ namespace WindowsApp1
             // 
             // Access
             // 
-            Access.Font = new System.Drawing.Font("ＭＳ 明朝", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+            Access.Font = new System.Drawing.Font("ＭＳ 明朝", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
             Access.ForeColor = System.Drawing.SystemColors.HotTrack;
             Access.Location = new System.Drawing.Point(171, 217);
             Access.Name = "Access";
@@ -139,7 +139,7 @@ namespace WindowsApp1
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+            Label4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
             Label4.ForeColor = System.Drawing.SystemColors.HotTrack;
             Label4.Location = new System.Drawing.Point(24, 96);
             Label4.Name = "Label4";
